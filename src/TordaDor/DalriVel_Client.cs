@@ -1,0 +1,47 @@
+namespace TordaDor
+{
+	public enum CMD_TYPE {
+		set_Object,
+		set_Conpriance,
+		set_Min_max,
+		set_Feedback_ID,
+		get_Read_feedback_data,
+		get_Data_of_servo,
+		set_Set_flash_data,
+		get_Get_flash_data,
+		set_Write_flash_data,
+		set_IO,
+		set_PWM,
+		get_Joint_state,
+		set_get_IK,
+		set_walk_To,
+		get_Acc_data,
+		get_Voltage_data
+	};
+	public enum VID_TABLE {
+		VID_RS485_Baudrate,
+		VID_TTL_Baudrate,
+		VID_RS232_Baudrate,
+		VID_IO_PA_IO_Mode,
+		VID_IO_PA_Analog_Mode,
+		VID_IO_PA_PWM,
+		VID_IO_PA_PWM_CYCLE_H,
+		VID_IO_PA_PWM_CYCLE_L,
+		VID_Through_Port,
+		VID_Servo_Type_RS485,
+		VID_Servo_Type_TTL,
+		VID_IMU_Type,
+		VID_Barancer_Flag,
+		VID_Theta_Th,
+		VID_Cycletime,
+		VID_Min_Cmp,
+		VID_Flag_Ack,
+		VID_Volt_Th,
+		VID_Initialize_Torque,
+		VID_Initialize_Angle,
+		VID_Inspection_flag,
+		VID_Inspection_type,
+		VID_Robot_Model,
+		VID_PROTOCOL_UID_Flag
+	};
+}
