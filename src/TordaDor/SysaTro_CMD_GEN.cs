@@ -302,8 +302,9 @@ namespace TordaDor
                 acc_data[1] = Convert.ToSByte(last_r_data[1] - 0x80);
                 acc_data[2] = Convert.ToSByte(last_r_data[2] - 0x80);
             }
-            // A 'g' reply whose total frame length is 5 is not loaded as settings data.
-            if (ope == 'g' && r_buf_len != 5)
+            // A 'g' reply with a single data byte (the version reply: 5 bytes, 7 with id bytes)
+            // is not loaded as settings data.
+            if (ope == 'g' && r_buf_len != getMin_LEN() + 1)
             {
                 now_setting_data_list.data.set(last_r_data);
             }
@@ -370,7 +371,7 @@ namespace TordaDor
             return rweturn_data;
         }
 
-        public Int16 bit_shift_from_protocol(Int16 raw_data)
+        public static Int16 bit_shift_from_protocol(Int16 raw_data)
         {
             byte[] data = BitConverter.GetBytes(raw_data);
             byte low_bit = data[0];
@@ -394,14 +395,14 @@ namespace TordaDor
         {
             raw_data <<= 1;
             byte[] return_raw_data = (BitConverter.GetBytes(raw_data));
-            byte low_bit = return_raw_data[1];
-            byte high_bit = return_raw_data[0];
+            byte low_bit = return_raw_data[0];
+            byte high_bit = return_raw_data[1];
             // 下位8bit
-            Int16 tmp_low_bit = (Int16)(high_bit << 1);
+            Int16 tmp_low_bit = (Int16)low_bit;
             // 上位8bit
-            Int16 tmp_high_bit = (Int16)(low_bit & 0x80);
-            // tmp_low_bit + tmp_high_bit を入れ替えて1つの変数に代入
-            Int16 return_data = (Int16)((tmp_low_bit << 8) & 0xff00 | tmp_high_bit & 0x00ff);
+            Int16 tmp_high_bit = (Int16)(high_bit << 1);
+            // tmp_low_bit + tmp_high_bit を1つの変数に代入
+            Int16 return_data = (Int16)((tmp_high_bit << 8) & 0xff00 | tmp_low_bit & 0x00ff);
             return return_data;
         }
 
