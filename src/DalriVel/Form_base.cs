@@ -356,7 +356,7 @@ namespace DalriVel
                 {
                     byte[] packet_byte = test.get_byte_last_r_data();
                     int kid = packet_byte[1];
-                    comboBox_kid.SelectedValue = (int)kid;
+                    comboBox_kid.SelectedValue = kid.ToString();
                     // IK coordinates travel as unsigned bytes offset by 100. A byte of 100 shows
                     // as 0, 0 shows as -100 and 200 shows as 100, which matches the -100..100
                     // range of the X, Y and Z controls.
@@ -624,7 +624,7 @@ namespace DalriVel
             if (checkBox_pin4.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0000 1000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x08) != 0x01)
+                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x08) != 0x08)
                 {
                     byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x08);
                     byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
@@ -649,7 +649,7 @@ namespace DalriVel
             if (checkBox_pin5.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0001 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x10) != 0x01)
+                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x10) != 0x10)
                 {
                     byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x10);
                     byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
@@ -673,7 +673,7 @@ namespace DalriVel
             if (checkBox_pin6.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0010 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x20) != 0x01)
+                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x20) != 0x20)
                 {
 
                     byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x20);
@@ -698,7 +698,7 @@ namespace DalriVel
             if (checkBox_pin7.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0100 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x40) != 0x01)
+                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x40) != 0x40)
                 {
 
                     byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x40);
