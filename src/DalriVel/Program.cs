@@ -12,7 +12,8 @@ namespace DalriVel
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            // Compatible text rendering stays on: with it off, Mono draws no text in the
+            // bordered labels (加速度情報).
             Application.Run(new Form_base());
         }
     }
