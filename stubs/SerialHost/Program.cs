@@ -4,13 +4,12 @@
  * Form_base as Program does, and while its serialPort1 is open and bytes wait, a background thread
  * raises DataReceived through SerialPort's internal OnDataReceived. Mono's CurrencyManager also
  * leaves bound controls alone when a bound object raises PropertyChanged (it pushes ItemChanged only
- * for IEditableObject items), so the launcher reads each binding of a BindingSource back into its
- * control on ItemChanged, as .NET Framework does. Then it runs the form.
+ * for IEditableObject items), so the launcher reads each binding of bindingSource_angle back into
+ * its control on ItemChanged, as .NET Framework does. Then it runs the form.
  */
 using System;
 using System.ComponentModel;
 using System.IO.Ports;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,17 +32,14 @@ namespace DalriVel.SerialHost
                 .GetConstructor(hidden, null, new Type[] { typeof(SerialData) }, null)
                 .Invoke(new object[] { SerialData.Chars });
 
-            foreach (FieldInfo field in typeof(Form_base).GetFields(hidden).Where(f => f.FieldType == typeof(BindingSource)))
+            BindingSource angle = (BindingSource)typeof(Form_base).GetField("bindingSource_angle", hidden).GetValue(form);
+            angle.ListChanged += (s, e) =>
             {
-                BindingSource source = (BindingSource)field.GetValue(form);
-                source.ListChanged += (s, e) =>
+                if (e.ListChangedType == ListChangedType.ItemChanged)
                 {
-                    if (e.ListChangedType == ListChangedType.ItemChanged)
-                    {
-                        foreach (Binding binding in source.CurrencyManager.Bindings) { binding.ReadValue(); }
-                    }
-                };
-            }
+                    foreach (Binding binding in angle.CurrencyManager.Bindings) { binding.ReadValue(); }
+                }
+            };
 
             Thread poll = new Thread(() =>
             {
