@@ -3,7 +3,8 @@
  * It sits on one end of a pty pair (stubs/run.sh makes it with socat), prints every frame it
  * receives, and answers the frames the program builds (ff [uid1 uid2] op len data... xor) from its
  * own state: 24 settings, servos with a property image each (SERVO_PROP's packed 54-byte layout),
- * an acceleration, an IK point per KID and a firmware version. It reads and answers with uid bytes
+ * an acceleration, an IK point per KID and a firmware version. An 'r' frame is answered with DLEN
+ * bytes from address DAD of the image of each servo it has among the IDs of the last 'f' frame. It reads and answers with uid bytes
  * while its own UID setting (address 23) is 1. 16-bit values use the wire form: the value shifted
  * left once, then its high byte shifted left again, so no data byte is ever ff.
  *   mono BoardStandIn.exe PTY_PATH [servo IDs...]      (IDs 1 2 3 4 if none are given)
@@ -29,6 +30,7 @@ namespace BoardStandIn
         static SortedDictionary<byte, byte[]> servos = new SortedDictionary<byte, byte[]>();
         static byte[,] ik = new byte[6, 3];
         static int acc_count = 0;
+        static byte[] feedback_ids = new byte[0];
         static Stream port;
         static byte[] reply;
 
@@ -148,6 +150,15 @@ namespace BoardStandIn
                     {
                         answer(f, 'd', new[] { d[0], d[1] }.Concat(servos[d[0]].Skip(d[1]).Take(d[2])).ToArray());
                     }
+                    break;
+                case 'f':
+                    feedback_ids = d;
+                    note = "feedback IDs " + string.Join(" ", d);
+                    break;
+                case 'r':
+                    note = string.Format("feedback data from {0}, {1} bytes", d[0], d[1]);
+                    answer(f, 'r', feedback_ids.Where(id => servos.ContainsKey(id))
+                        .SelectMany(id => servos[id].Skip(d[0]).Take(d[1])).ToArray());
                     break;
                 case 'j':
                     note = "joint state";
