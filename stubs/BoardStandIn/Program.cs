@@ -4,9 +4,10 @@
  * receives, and answers the frames the program builds (ff [uid1 uid2] op len data... xor) from its
  * own state: 24 settings, servos with a property image each (SERVO_PROP's packed 54-byte layout),
  * an acceleration, an IK point per KID and a firmware version. An 'r' frame is answered with DLEN
- * bytes from address DAD of the image of each servo it has among the IDs of the last 'f' frame. It reads and answers with uid bytes
- * while its own UID setting (address 23) is 1. 16-bit values use the wire form: the value shifted
- * left once, then its high byte shifted left again, so no data byte is ever ff.
+ * bytes from address DAD of the image of each servo it has among the IDs of the last 'f' frame.
+ * It reads and answers with uid bytes while its own UID setting (address 23) is 1. 16-bit values
+ * use the wire form: the value shifted left once, then its high byte shifted left again, so no
+ * data byte is ever ff.
  *   mono BoardStandIn.exe PTY_PATH [servo IDs...]      (IDs 1 2 3 4 if none are given)
  */
 using System;
