@@ -262,6 +262,11 @@ namespace DalriVel
 
                 AppendStringDelegatate d = new AppendStringDelegatate(r_message_rest);
                 this.Invoke(d, new object[] { recive_string });
+                //同じ受信データに続くフレームも処理する
+                while (test.add_data(new byte[0]) != 1)
+                {
+                    this.Invoke(d, new object[] { "" });
+                }
             }
 
         }

@@ -16,6 +16,8 @@ namespace TordaDor
         private int pre_sl = 0;
         private int buf_len = SYSATRO_MIN_LEN;
         private bool flag_sysatro = false;
+        // Bytes of a chunk that follow a completed frame, kept for the next add_data call.
+        private byte[] rest_data = new byte[0];
         private static int SYSATRO_MIN_LEN = 4;
         private static int SYSATRO_MIN_LEN_UID = 6;
         private bool uid_flag = false;
@@ -138,10 +140,13 @@ namespace TordaDor
         /// Feeds raw serial bytes into the frame reassembler. Returns 0 when a frame completes with
         /// a good checksum, -1 when a completed frame fails the checksum, and 1 when more bytes are
         /// needed. State in r_buf, pre_sl, buf_len and flag_sysatro carries over between calls, so
-        /// one frame may arrive split across several chunks.
+        /// one frame may arrive split across several chunks. The bytes after a completed frame are
+        /// kept and read first by the next call, which may pass an empty array to read only them.
         /// </summary>
         public int add_data(byte[] receive_data)
         {
+            receive_data = rest_data.Concat(receive_data).ToArray();
+            rest_data = new byte[0];
             int now_data_len = receive_data.Length;
             byte check_sum = 0;
 
@@ -197,6 +202,10 @@ namespace TordaDor
 
                             if (check_sum != 0)
                             {
+                                buf_len = SYSATRO_MIN_LEN_UID;
+                                flag_sysatro = false;
+                                pre_sl = 0;
+                                rest_data = receive_data.Skip(i + 1).ToArray();
                                 return -1;
                             }
 
@@ -224,6 +233,7 @@ namespace TordaDor
                             flag_sysatro = false;
                             pre_sl = 0;
                             flag = 0;
+                            rest_data = receive_data.Skip(i + 1).ToArray();
                             return 0;
                         }
                     }
@@ -249,6 +259,10 @@ namespace TordaDor
 
                             if (check_sum != 0)
                             {
+                                buf_len = SYSATRO_MIN_LEN;
+                                flag_sysatro = false;
+                                pre_sl = 0;
+                                rest_data = receive_data.Skip(i + 1).ToArray();
                                 return -1;
                             }
 
@@ -278,6 +292,7 @@ namespace TordaDor
                             flag_sysatro = false;
                             pre_sl = 0;
                             flag = 0;
+                            rest_data = receive_data.Skip(i + 1).ToArray();
                             return 0;
                         }
                     }

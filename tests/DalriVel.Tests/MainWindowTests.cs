@@ -59,6 +59,12 @@ namespace DalriVel.Tests
 
                 b.Get<NumericUpDown>("numericUpDown_IK_Z").Value = 31;
                 Assert.Equal(new[] { "ff 6b 09 01 03 6e 50 83 22" }, b.Sent());
+
+                // A chunk that ends one reply and starts the next: the next one is still read.
+                byte[] ik = Board.Frame('k', 8, 4, 100, 100, 100);
+                b.Receive(Board.Frame('a', 0x80, 0x80, 0x80).Concat(ik.Take(3)).ToArray());
+                b.Receive(ik.Skip(3).ToArray());
+                Assert.Equal("4", b.Get<ComboBox>("comboBox_kid").SelectedValue);
             }
         }
 
@@ -204,6 +210,11 @@ namespace DalriVel.Tests
                 b.Receive(0xff, 0, 0, 0x67, 7, 12, 0x93);
                 Assert.Equal("1.2", b.Get<TextBox>("textBox_version").Text);
                 Assert.Equal(new byte[24], (byte[])b.Cmd.get_now_setting_data());
+
+                // A reply with a bad checksum is dropped, and the one after it in the chunk is read.
+                b.Receive(0xff, 0, 0, 0x67, 7, 13, 0x93, 0xff, 0, 0, 0x67, 7, 14, 0x91);
+                b.Receive();
+                Assert.Equal("1.4", b.Get<TextBox>("textBox_version").Text);
             }
         }
 
