@@ -43,10 +43,9 @@ namespace DalriVel
 		/*****************************************************************************************/
 		public void setJointData(byte[] packet)
 		{
-			// The packet also carries the checksum and three bytes past the frame, so the IDs
-			// are all but its last four bytes.
+			// The packet also carries the checksum, so the IDs are all but its last byte.
 			listView_joint.Items.Clear();
-			for (int i = 0; i < packet.Length - 4; i++)
+			for (int i = 0; i < packet.Length - 1; i++)
 			{
 				ListViewItem item = new ListViewItem(packet[i].ToString());
 				item.SubItems.Add("-");

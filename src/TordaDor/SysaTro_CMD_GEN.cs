@@ -122,12 +122,12 @@ namespace TordaDor
 
             if (uid_flag)
             {
-                r_buf_len = r_buf[4] - 2;
+                r_buf_len = r_buf[4] - 5;
                 start_num = 5;
             }
             else
             {
-                r_buf_len = r_buf[2];
+                r_buf_len = r_buf[2] - 3;
                 start_num = 3;
             }
 
