@@ -12,7 +12,7 @@ namespace DalriVel
 	public class Form_GR01 : Form
 	{
 		public Form_base form_base;
-		private SysaTro_CMD_GEN test;
+		private SysaTro_CMD_GEN cmd_gen;
 
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.ListView listView_joint;
@@ -29,12 +29,12 @@ namespace DalriVel
 			InitializeComponent();
 
 			form_base = parent_form;
-			test = parent_form.get_SysaTro_CMD_GEN();
+			cmd_gen = parent_form.get_SysaTro_CMD_GEN();
 		}
 
 		private void button_check_Click(object sender, EventArgs e)
 		{
-			byte[] cmd = test.gen_cmd_get_jointstate();
+			byte[] cmd = cmd_gen.gen_cmd_get_jointstate();
 			form_base.serial_send_cmd(cmd, 0, cmd.Length);
 		}
 

@@ -10,7 +10,7 @@ namespace DalriVel
 {
     public partial class Form_base : Form
     {
-        SysaTro_CMD_GEN test;
+        SysaTro_CMD_GEN cmd_gen;
         Form_setting setting_form;
         Form_motorstate motor_form;
         Form_GR01 gr01_form;
@@ -33,7 +33,7 @@ namespace DalriVel
         public Form_base()
         {
             InitializeComponent();
-            test = new SysaTro_CMD_GEN();
+            cmd_gen = new SysaTro_CMD_GEN();
             setting_form = new Form_setting(this);
             motor_form = new Form_motorstate(this);
             gr01_form = new Form_GR01(this);
@@ -71,7 +71,7 @@ namespace DalriVel
 
         public SysaTro_CMD_GEN get_SysaTro_CMD_GEN()
         {
-            return test;
+            return cmd_gen;
         }
 
         public SERVO_PROP get_SysaTro_CMD_GEN(int id)
@@ -128,7 +128,7 @@ namespace DalriVel
                         // The UID is set from the current values before uid2 is advanced. The
                         // command built below therefore carries the UID shown before the
                         // increment.
-                        test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+                        cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
                         if (checkBox_uid_update.Checked == true)
                         {
                             // uid2 wraps from 254 back to 0, matching the control's Maximum of
@@ -140,7 +140,7 @@ namespace DalriVel
 
                         // The firmware version is requested right after opening. The reply is
                         // shown through the 0x67 branch of r_message_rest.
-                        byte[] cmd = test.gen_cmd_get_version();
+                        byte[] cmd = cmd_gen.gen_cmd_get_version();
                         Serial_send_and_logging(cmd, 0, cmd.Length);
                     }
                 }
@@ -212,7 +212,7 @@ namespace DalriVel
         private void numericUpDown_serviAngle_ValueChanged(object sender, EventArgs e)
         {
 
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
@@ -222,7 +222,7 @@ namespace DalriVel
 
             // The angle is sent in tenths of a degree. For example, 12.3 deg becomes 123, and the
             // ±180.0 control range becomes ±1800, which fits a short.
-            byte[] cmd = test.gen_cmd_set_object((byte)numericUpDown_ServoID.Value, (short)(numericUpDown_servoAngle.Value * 10));
+            byte[] cmd = cmd_gen.gen_cmd_set_object((byte)numericUpDown_ServoID.Value, (short)(numericUpDown_servoAngle.Value * 10));
 
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
@@ -243,7 +243,7 @@ namespace DalriVel
             if (data.Length != 0)
             {
 
-                test.add_data(data);
+                cmd_gen.add_data(data);
 
 
                 string recive_string = "";
@@ -263,7 +263,7 @@ namespace DalriVel
                 AppendStringDelegatate d = new AppendStringDelegatate(r_message_rest);
                 this.Invoke(d, new object[] { recive_string });
                 //同じ受信データに続くフレームも処理する
-                while (test.add_data(new byte[0]) != 1)
+                while (cmd_gen.add_data(new byte[0]) != 1)
                 {
                     this.Invoke(d, new object[] { "" });
                 }
@@ -276,7 +276,7 @@ namespace DalriVel
         private void r_message_rest(string r_message)
         {
             int flag;
-            flag = test.getFlag();
+            flag = cmd_gen.getFlag();
             if (checkBox_log.Checked == true)
             {
                 string output = r_message;
@@ -297,14 +297,14 @@ namespace DalriVel
             // for later chunks, but the raw bytes are still logged.
             if (flag == 0)
             {
-                byte cmd = test.decode_buf();
+                byte cmd = cmd_gen.decode_buf();
 
                 //加速度情報
                 if (cmd == 0x61)
                 {
                     // The three acceleration values are shown zero-padded to three digits. For
                     // example, 7 is shown as "007".
-                    angle_sum = test.get_acc_data();
+                    angle_sum = cmd_gen.get_acc_data();
                     label_acc1.Text = angle_sum[0].ToString("D3");
                     label_acc2.Text = angle_sum[1].ToString("D3");
                     label_acc3.Text = angle_sum[2].ToString("D3");
@@ -314,11 +314,11 @@ namespace DalriVel
                 //各サーボデータ
                 if (cmd == 0x67)
                 {
-                    byte[] packet_byte = test.get_byte_r_buf();
+                    byte[] packet_byte = cmd_gen.get_byte_r_buf();
                     // The version reply is 5 bytes long without UID and 7 bytes long with UID. The
                     // two UID bytes push the version byte from index 3 to index 5. Any other 0x67
                     // reply is treated as setting data and passed to the VID form.
-                    if((test.get_r_buf_len() == 5) &&(test.get_uid_flag() == false))
+                    if((cmd_gen.get_r_buf_len() == 5) &&(cmd_gen.get_uid_flag() == false))
                     {
                         // The version byte is in tenths. For example, 12 gives 1.2, shown with one
                         // decimal place.
@@ -326,7 +326,7 @@ namespace DalriVel
                         textBox_version.Text = packet_data.ToString("f1");
                         MessageBox.Show("Firmware version : " + textBox_version.Text);
                     }
-                    else if ((test.get_r_buf_len() == 7) && (test.get_uid_flag() == true))
+                    else if ((cmd_gen.get_r_buf_len() == 7) && (cmd_gen.get_uid_flag() == true))
                     {
                         double packet_data = packet_byte[5] * 0.1;
                         textBox_version.Text = packet_data.ToString("f1");
@@ -334,7 +334,7 @@ namespace DalriVel
                     }
                     else
                     {
-                        setting_form.setData(test.get_now_setting_data());
+                        setting_form.setData(cmd_gen.get_now_setting_data());
                     }
                 }
 
@@ -343,7 +343,7 @@ namespace DalriVel
                 {
                     // Servo data is stored first, so the motor and GR01 forms read the updated
                     // slot for last_servodata_id.
-                    byte[] packet_byte = test.get_byte_last_r_data();
+                    byte[] packet_byte = cmd_gen.get_byte_last_r_data();
                     updateServoData(packet_byte);
                     motor_form.updateServoProp(last_servodata_id);
                     gr01_form.updateServoProp(last_servodata_id);
@@ -352,14 +352,14 @@ namespace DalriVel
                 //サーボボード情報
                 if (cmd == 0x6a)
                 {
-                    byte[] packet_byte = test.get_byte_last_r_data();
+                    byte[] packet_byte = cmd_gen.get_byte_last_r_data();
                     gr01_form.setJointData(packet_byte);
                 }
 
                 //IK情報
                 if (cmd == 0x6b)
                 {
-                    byte[] packet_byte = test.get_byte_last_r_data();
+                    byte[] packet_byte = cmd_gen.get_byte_last_r_data();
                     int kid = packet_byte[1];
                     comboBox_kid.SelectedValue = kid.ToString();
                     // IK coordinates travel as unsigned bytes offset by 100. A byte of 100 shows
@@ -387,7 +387,7 @@ namespace DalriVel
 
         private void button_recieveIK_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
@@ -400,7 +400,7 @@ namespace DalriVel
             // converted here to a byte.
             kid = Convert.ToByte(comboBox_kid.SelectedValue);
 
-            byte[] cmd = test.gen_cmd_get_IK(kid);
+            byte[] cmd = cmd_gen.gen_cmd_get_IK(kid);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -408,7 +408,7 @@ namespace DalriVel
 
         private void button_sendIK_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
@@ -420,46 +420,46 @@ namespace DalriVel
             kid = Convert.ToByte(comboBox_kid.SelectedValue);
 
 
-            byte[] cmd = test.gen_cmd_set_IK(kid, (int)numericUpDown_IK_X.Value, (int)numericUpDown_IK_Y.Value, (int)numericUpDown_IK_Z.Value);
+            byte[] cmd = cmd_gen.gen_cmd_set_IK(kid, (int)numericUpDown_IK_X.Value, (int)numericUpDown_IK_Y.Value, (int)numericUpDown_IK_Z.Value);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void button_sendWalk_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
 
-            byte[] cmd = test.gen_cmd_set_Walk((int)numericUpDown_WSPEED.Value, (int)numericUpDown_WTURN.Value);
+            byte[] cmd = cmd_gen.gen_cmd_set_Walk((int)numericUpDown_WSPEED.Value, (int)numericUpDown_WTURN.Value);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void button_acc_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
-            byte[] cmd = test.gen_cmd_get_Acc();
+            byte[] cmd = cmd_gen.gen_cmd_get_Acc();
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
 
-            byte[] cmd = test.gen_cmd_get_Acc();
+            byte[] cmd = cmd_gen.gen_cmd_get_Acc();
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -499,7 +499,7 @@ namespace DalriVel
             byte[] cmd;
             if (checkBox_PWM.Checked == true)
             {
-                test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+                cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
                 if (checkBox_uid_update.Checked == true)
                 {
                     if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
@@ -508,7 +508,7 @@ namespace DalriVel
 
                 // The PWM mode command is sent before pins 6 and 7 are unchecked. If either pin
                 // was checked, its handler then sends a digital off for it.
-                cmd = test.gen_cmd_set_PWM_mode(true);
+                cmd = cmd_gen.gen_cmd_set_PWM_mode(true);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
                 checkBox_pin6.Checked = false;
                 checkBox_pin7.Checked = false;
@@ -523,14 +523,14 @@ namespace DalriVel
             }
             else
             {
-                test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+                cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
                 if (checkBox_uid_update.Checked == true)
                 {
                     if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                     else { numericUpDown_uid2.Value++; }
                 }
 
-                cmd = test.gen_cmd_set_PWM_mode(false);
+                cmd = cmd_gen.gen_cmd_set_PWM_mode(false);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
                 checkBox_pin6.Enabled = true;
                 checkBox_pin7.Enabled = true;
@@ -549,7 +549,7 @@ namespace DalriVel
             numericUpDown_pwm_pin6.Maximum = numericUpDown_pwm_term.Value;
             numericUpDown_pwm_pin7.Maximum = numericUpDown_pwm_term.Value;
 
-            byte[] cmd = test.gen_cmd_set_PWM_term((int)(numericUpDown_pwm_term.Value));
+            byte[] cmd = cmd_gen.gen_cmd_set_PWM_term((int)(numericUpDown_pwm_term.Value));
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -558,13 +558,13 @@ namespace DalriVel
             // The pulse width is sent in units of 4 µs, and the decimal cast truncates. For
             // example, 1500 becomes 375, and 1502 also becomes 375. This is why the controls step
             // by 4.
-            byte[] cmd = test.gen_cmd_set_pwm(6, (int)(numericUpDown_pwm_pin6.Value / 4));
+            byte[] cmd = cmd_gen.gen_cmd_set_pwm(6, (int)(numericUpDown_pwm_pin6.Value / 4));
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void numericUpDown_pwm_pin7_ValueChanged(object sender, EventArgs e)
         {
-            byte[] cmd = test.gen_cmd_set_pwm(7, (int)(numericUpDown_pwm_pin7.Value / 4));
+            byte[] cmd = cmd_gen.gen_cmd_set_pwm(7, (int)(numericUpDown_pwm_pin7.Value / 4));
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -629,20 +629,20 @@ namespace DalriVel
             if (checkBox_pin4.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0000 1000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x08) != 0x08)
+                if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x08) != 0x08)
                 {
-                    byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x08);
-                    byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
+                    byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x08);
+                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
                     Serial_send_and_logging(test_data, 0, test_data.Length);
-                    test.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
+                    cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
-                byte[] cmd = test.gen_cmd_set_IO(4, 1);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(4, 1);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
             else if (checkBox_pin4.Checked == false)
             {
-                byte[] cmd = test.gen_cmd_set_IO(4, 0);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(4, 0);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
 
             }
@@ -654,20 +654,20 @@ namespace DalriVel
             if (checkBox_pin5.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0001 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x10) != 0x10)
+                if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x10) != 0x10)
                 {
-                    byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x10);
-                    byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
+                    byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x10);
+                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
                     Serial_send_and_logging(test_data, 0, test_data.Length);
-                    test.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
+                    cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
-                byte[] cmd = test.gen_cmd_set_IO(5, 1);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(5, 1);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
             else if (checkBox_pin5.Checked == false)
             {
-                byte[] cmd = test.gen_cmd_set_IO(5, 0);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(5, 0);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
 
@@ -678,21 +678,21 @@ namespace DalriVel
             if (checkBox_pin6.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0010 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x20) != 0x20)
+                if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x20) != 0x20)
                 {
 
-                    byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x20);
-                    byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
+                    byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x20);
+                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
                     Serial_send_and_logging(test_data, 0, test_data.Length);
-                    test.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
+                    cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
-                byte[] cmd = test.gen_cmd_set_IO(6, 1);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(6, 1);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
             else if (checkBox_pin6.Checked == false)
             {
-                byte[] cmd = test.gen_cmd_set_IO(6, 0);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(6, 0);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
 
@@ -703,21 +703,21 @@ namespace DalriVel
             if (checkBox_pin7.Checked == true)
             {
                 //デジタル出力に設定されていない場合 0100 0000
-                if ((test.now_setting_data_list.data.IO_PA_IO_Mode & 0x40) != 0x40)
+                if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x40) != 0x40)
                 {
 
-                    byte mode_data = Convert.ToByte(test.now_setting_data_list.data.IO_PA_IO_Mode | 0x40);
-                    byte[] test_data = test.gen_cmd_set_VID_IO(mode_data);
+                    byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x40);
+                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
                     Serial_send_and_logging(test_data, 0, test_data.Length);
-                    test.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
+                    cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
-                byte[] cmd = test.gen_cmd_set_IO(7, 1);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(7, 1);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
             else if (checkBox_pin7.Checked == false)
             {
-                byte[] cmd = test.gen_cmd_set_IO(7, 0);
+                byte[] cmd = cmd_gen.gen_cmd_set_IO(7, 0);
                 Serial_send_and_logging(cmd, 0, cmd.Length);
             }
         }
@@ -742,7 +742,7 @@ namespace DalriVel
 
             kid = Convert.ToByte(comboBox_kid.SelectedValue);
 
-            byte[] cmd = test.gen_cmd_set_IK(kid, (int)numericUpDown_IK_X.Value, (int)numericUpDown_IK_Y.Value, (int)numericUpDown_IK_Z.Value);
+            byte[] cmd = cmd_gen.gen_cmd_set_IK(kid, (int)numericUpDown_IK_X.Value, (int)numericUpDown_IK_Y.Value, (int)numericUpDown_IK_Z.Value);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -774,20 +774,20 @@ namespace DalriVel
                 textBox_feedback_id.Text = textBox_feedback_id.Text + data[i].ToString("d2") + " ";
             }
 
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
 
-            byte[] cmd = test.gen_cmd_set_id_array(data);
+            byte[] cmd = cmd_gen.gen_cmd_set_id_array(data);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void button_feedback受信_Click(object sender, EventArgs e)
         {
-            byte[] cmd = test.gen_cmd_get_return_feedback_servo_data((int)numericUpDown_feedback_address.Value,(int)numericUpDown_feedback_data_len.Value);
+            byte[] cmd = cmd_gen.gen_cmd_get_return_feedback_servo_data((int)numericUpDown_feedback_address.Value,(int)numericUpDown_feedback_data_len.Value);
             Serial_send_and_logging(cmd, 0, cmd.Length);
 
         }
@@ -815,7 +815,7 @@ namespace DalriVel
             if (checkBox_checksum.Checked == true)
             {
                 textBox_freeCmd.Text = "";
-                cmd = test.gen_freecmd(list.ToArray());
+                cmd = cmd_gen.gen_freecmd(list.ToArray());
 
                 //再表示
                 for (int i = 0; i < cmd.Length; i++)
@@ -832,20 +832,20 @@ namespace DalriVel
 
         private void button_cmp_send_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
 
-            byte[] cmd = test.gen_cmd_set_cmp((byte)numericUpDown_cmp_id.Value, (byte)numericUpDown_cw_cmp.Value, (byte)numericUpDown_ccw_cmp.Value);
+            byte[] cmd = cmd_gen.gen_cmd_set_cmp((byte)numericUpDown_cmp_id.Value, (byte)numericUpDown_cw_cmp.Value, (byte)numericUpDown_ccw_cmp.Value);
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void button_lmt_send_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
@@ -854,19 +854,19 @@ namespace DalriVel
 
             // Limits use the same tenth-of-a-degree scale as the servo angle. For example, -180.0
             // becomes -1800.
-            byte[] cmd = test.gen_cmd_set_lmt((byte)numericUpDown_lmt_id.Value, (short)(numericUpDown_cw_lmt.Value * 10), (short)(numericUpDown_ccw_lmt.Value * 10));
+            byte[] cmd = cmd_gen.gen_cmd_set_lmt((byte)numericUpDown_lmt_id.Value, (short)(numericUpDown_cw_lmt.Value * 10), (short)(numericUpDown_ccw_lmt.Value * 10));
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
         private void button_version_Click(object sender, EventArgs e)
         {
-            test.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
+            cmd_gen.set_uid((byte)numericUpDown_uid1.Value, (byte)numericUpDown_uid2.Value);
             if (checkBox_uid_update.Checked == true)
             {
                 if (numericUpDown_uid2.Value == 254) { numericUpDown_uid2.Value = 0; }
                 else { numericUpDown_uid2.Value++; }
             }
-            byte[] cmd = test.gen_cmd_get_version();
+            byte[] cmd = cmd_gen.gen_cmd_get_version();
             Serial_send_and_logging(cmd, 0, cmd.Length);
         }
 
@@ -877,7 +877,7 @@ namespace DalriVel
                 numericUpDown_uid1.Enabled = true;
                 numericUpDown_uid2.Enabled = true;
                 checkBox_uid_update.Enabled = true;
-                test.set_uid_flag(true);
+                cmd_gen.set_uid_flag(true);
 
             }
             else
@@ -890,7 +890,7 @@ namespace DalriVel
                 numericUpDown_uid2.Enabled = false;
                 checkBox_uid_update.Checked = false;
                 checkBox_uid_update.Enabled = false;
-                test.set_uid_flag(false);
+                cmd_gen.set_uid_flag(false);
             }
         }
 

@@ -34,7 +34,7 @@ namespace DalriVel
 		bool form_flag;
 
 		private SerialPort serialPort1;
-		private SysaTro_CMD_GEN test;
+		private SysaTro_CMD_GEN cmd_gen;
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.TextBox textBox_servo_data;
@@ -53,7 +53,7 @@ namespace DalriVel
 			InitializeComponent();
 
 			form_base = parent_form;
-			test = parent_form.get_SysaTro_CMD_GEN();
+			cmd_gen = parent_form.get_SysaTro_CMD_GEN();
 			form_flag = true;
 		}
 
@@ -65,7 +65,7 @@ namespace DalriVel
 			InitializeComponent();
 
 			serialPort1 = port;
-			test = cmd_gen;
+			this.cmd_gen = cmd_gen;
 
 		}
 
@@ -78,7 +78,7 @@ namespace DalriVel
 
 			// This only sends the request; the text box changes only when a reply is passed into
 			// setServoProp or updateServoProp.
-			temp_byte = test.gen_cmd_get_servo_Data_all((int)this.numericUpDown_servoID.Value);
+			temp_byte = cmd_gen.gen_cmd_get_servo_Data_all((int)this.numericUpDown_servoID.Value);
 			this.Serial_Send_and_logging(temp_byte, 0, temp_byte.Length);
 
 		}
@@ -266,7 +266,7 @@ namespace DalriVel
 
 			// The request is sent before the view is cleared, so the dashes show at once and stay
 			// until a matching reply redraws them.
-			temp_byte = test.gen_cmd_get_servo_Data_all((int)numericUpDown_servoID.Value);
+			temp_byte = cmd_gen.gen_cmd_get_servo_Data_all((int)numericUpDown_servoID.Value);
 			this.Serial_Send_and_logging(temp_byte, 0, temp_byte.Length);
 
 

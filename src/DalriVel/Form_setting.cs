@@ -14,7 +14,7 @@ namespace DalriVel
 	public class Form_setting : Form
 	{
 		public Form_base form_base;
-		private SysaTro_CMD_GEN test;
+		private SysaTro_CMD_GEN cmd_gen;
 
 		/// <summary>
 		/// The value controls in VID order: control n shows the setting at address n.
@@ -87,7 +87,7 @@ namespace DalriVel
 			InitializeComponent();
 
 			form_base = parent_form;
-			test = parent_form.get_SysaTro_CMD_GEN();
+			cmd_gen = parent_form.get_SysaTro_CMD_GEN();
 
 			vid_controls = new Control[] {
 				comboBox_RS485_Baudrate,
@@ -115,23 +115,23 @@ namespace DalriVel
 				comboBox_Robot_Model,
 				comboBox_PROTOCOL_UID_Flag };
 
-			set_table(this.comboBox_RS485_Baudrate, test.get_BaudrateTable());
-			set_table(this.comboBox_TTL_Baudrate, test.get_BaudrateTable());
-			set_table(this.comboBox_RS232_Baudrate, test.get_BaudrateTable());
-			set_table(this.comboBox_IO_PA_IO_Mode, test.get_GPIOTable());
-			set_table(this.comboBox_IO_PA_Analog_Mode, test.get_GPIOTable());
-			set_table(this.comboBox_IO_PA_PWM, test.get_FlagTable());
-			set_table(this.comboBox_Through_Port, test.get_PassTable());
-			set_table(this.comboBox_Servo_Type_RS485, test.get_ServoTable());
-			set_table(this.comboBox_Servo_Type_TTL, test.get_ServoTable());
-			set_table(this.comboBox_IMU_Type, test.get_IMUTypeTable());
-			set_table(this.comboBox_Flag_Ack, test.get_FlagTable());
-			set_table(this.comboBox_Initialize_Torque, test.get_FlagTable());
-			set_table(this.comboBox_Initialize_Angle, test.get_InitializeAngleTable());
-			set_table(this.comboBox_Inspection_flag, test.get_FlagTable());
-			set_table(this.comboBox_Inspection_type, test.get_InspectionTypeTable());
-			set_table(this.comboBox_Robot_Model, test.get_RobotModelTable());
-			set_table(this.comboBox_PROTOCOL_UID_Flag, test.get_FlagTable());
+			set_table(this.comboBox_RS485_Baudrate, cmd_gen.get_BaudrateTable());
+			set_table(this.comboBox_TTL_Baudrate, cmd_gen.get_BaudrateTable());
+			set_table(this.comboBox_RS232_Baudrate, cmd_gen.get_BaudrateTable());
+			set_table(this.comboBox_IO_PA_IO_Mode, cmd_gen.get_GPIOTable());
+			set_table(this.comboBox_IO_PA_Analog_Mode, cmd_gen.get_GPIOTable());
+			set_table(this.comboBox_IO_PA_PWM, cmd_gen.get_FlagTable());
+			set_table(this.comboBox_Through_Port, cmd_gen.get_PassTable());
+			set_table(this.comboBox_Servo_Type_RS485, cmd_gen.get_ServoTable());
+			set_table(this.comboBox_Servo_Type_TTL, cmd_gen.get_ServoTable());
+			set_table(this.comboBox_IMU_Type, cmd_gen.get_IMUTypeTable());
+			set_table(this.comboBox_Flag_Ack, cmd_gen.get_FlagTable());
+			set_table(this.comboBox_Initialize_Torque, cmd_gen.get_FlagTable());
+			set_table(this.comboBox_Initialize_Angle, cmd_gen.get_InitializeAngleTable());
+			set_table(this.comboBox_Inspection_flag, cmd_gen.get_FlagTable());
+			set_table(this.comboBox_Inspection_type, cmd_gen.get_InspectionTypeTable());
+			set_table(this.comboBox_Robot_Model, cmd_gen.get_RobotModelTable());
+			set_table(this.comboBox_PROTOCOL_UID_Flag, cmd_gen.get_FlagTable());
 		}
 
 		/// <summary>
@@ -190,15 +190,15 @@ namespace DalriVel
 
 		private void button_read_Click(object sender, EventArgs e)
 		{
-			byte[] cmd = test.gen_cmd_get_setting();
+			byte[] cmd = cmd_gen.gen_cmd_get_setting();
 			form_base.serial_send_cmd(cmd, 0, cmd.Length);
 		}
 
 		private void button_write_Click(object sender, EventArgs e)
 		{
 			SETTING_DATA setting_data = getData();
-			test.now_setting_data_list.data = setting_data;
-			byte[] cmd = test.gen_cmd_set_setting(setting_data);
+			cmd_gen.now_setting_data_list.data = setting_data;
+			byte[] cmd = cmd_gen.gen_cmd_set_setting(setting_data);
 			form_base.serial_send_cmd(cmd, 0, cmd.Length);
 
 			// RS232 is the link to the PC: after its rate is changed, the port is opened again at
@@ -211,7 +211,7 @@ namespace DalriVel
 
 		private void button_flash_Click(object sender, EventArgs e)
 		{
-			byte[] cmd = test.gen_cmd_set_flash();
+			byte[] cmd = cmd_gen.gen_cmd_set_flash();
 			form_base.serial_send_cmd(cmd, 0, cmd.Length);
 		}
 
@@ -219,7 +219,7 @@ namespace DalriVel
 		{
 			if (saveFileDialog_csv.ShowDialog() == DialogResult.OK)
 			{
-				Setting_data_list csv_list = test.get_csv_setting_data_list();
+				Setting_data_list csv_list = cmd_gen.get_csv_setting_data_list();
 				csv_list.data = getData();
 				csv_list.csv_writer(saveFileDialog_csv.FileName);
 			}
@@ -229,8 +229,8 @@ namespace DalriVel
 		{
 			if (openFileDialog_csv.ShowDialog() == DialogResult.OK)
 			{
-				test.csv_reader(openFileDialog_csv.FileName);
-				setData(test.get_csv_setting_data());
+				cmd_gen.csv_reader(openFileDialog_csv.FileName);
+				setData(cmd_gen.get_csv_setting_data());
 			}
 		}
 
