@@ -63,7 +63,7 @@ namespace DalriVel
 				if (item.Text == id.ToString())
 				{
 					// The present position is in tenths of a degree.
-					double pres_pos = form_base.get_SysaTro_CMD_GEN(id).ram_pres_pos * 0.1;
+					double pres_pos = form_base.get_servo_data(id).ram_pres_pos * 0.1;
 					item.SubItems[1].Text = pres_pos.ToString("f1");
 				}
 			}

@@ -74,7 +74,7 @@ namespace DalriVel
             return cmd_gen;
         }
 
-        public SERVO_PROP get_SysaTro_CMD_GEN(int id)
+        public SERVO_PROP get_servo_data(int id)
         {
             return servo_data[id];
         }
