@@ -17,7 +17,7 @@ namespace DalriVel
         bool flag_reading = false;
         int port_setting_baudarate;
 
-        int[] angle_sum = new int[3];
+        int[] acc_data = new int[3];
 
         /// <summary>
         /// Indexed directly by servo ID byte, so the array needs 256 entries.
@@ -44,19 +44,19 @@ namespace DalriVel
             System.Data.DataTable table = new System.Data.DataTable();
             table.Columns.Add("VALUE", typeof(string));
             table.Columns.Add("DISPLAY", typeof(string));
-            string[,] group_buadrate = { { "0","0 : 体幹"},
+            string[,] group_kid = { { "0","0 : 体幹"},
                                     { "1","1 : 頭部"},
                                     { "2","2 : 右手"},
                                     { "3","3 : 左手"},
                                     { "4","4 : 右足"},
                                     { "5","5 : 左足"}
                                     };
-            for (int i = 0; i < group_buadrate.GetLength(0); i++)
+            for (int i = 0; i < group_kid.GetLength(0); i++)
             {
                 //新規レコード
                 var row = table.NewRow();
-                row["VALUE"] = group_buadrate[i, 0];
-                row["DISPLAY"] = group_buadrate[i, 1];
+                row["VALUE"] = group_kid[i, 0];
+                row["DISPLAY"] = group_kid[i, 1];
                 table.Rows.Add(row);
             }
             // The rows are committed before the table is bound as the combo's data source.
@@ -304,10 +304,10 @@ namespace DalriVel
                 {
                     // The three acceleration values are shown zero-padded to three digits. For
                     // example, 7 is shown as "007".
-                    angle_sum = cmd_gen.get_acc_data();
-                    label_acc1.Text = angle_sum[0].ToString("D3");
-                    label_acc2.Text = angle_sum[1].ToString("D3");
-                    label_acc3.Text = angle_sum[2].ToString("D3");
+                    acc_data = cmd_gen.get_acc_data();
+                    label_acc1.Text = acc_data[0].ToString("D3");
+                    label_acc2.Text = acc_data[1].ToString("D3");
+                    label_acc3.Text = acc_data[2].ToString("D3");
 
                 }
 
@@ -596,12 +596,9 @@ namespace DalriVel
         private string byte_to_hex_string(byte[] data)
         {
             string output = "";
-            string conv = "";
             for (int i = 0; i < data.Length; i++)
             {
-                conv = data[i].ToString("x2");
-                output = output + conv + " ";
-                conv = "";
+                output = output + data[i].ToString("x2") + " ";
             }
             return output;
         }
@@ -632,8 +629,8 @@ namespace DalriVel
                 if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x08) != 0x08)
                 {
                     byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x08);
-                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
-                    Serial_send_and_logging(test_data, 0, test_data.Length);
+                    byte[] mode_cmd = cmd_gen.gen_cmd_set_VID_IO(mode_data);
+                    Serial_send_and_logging(mode_cmd, 0, mode_cmd.Length);
                     cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
@@ -657,8 +654,8 @@ namespace DalriVel
                 if ((cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode & 0x10) != 0x10)
                 {
                     byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x10);
-                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
-                    Serial_send_and_logging(test_data, 0, test_data.Length);
+                    byte[] mode_cmd = cmd_gen.gen_cmd_set_VID_IO(mode_data);
+                    Serial_send_and_logging(mode_cmd, 0, mode_cmd.Length);
                     cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
@@ -682,8 +679,8 @@ namespace DalriVel
                 {
 
                     byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x20);
-                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
-                    Serial_send_and_logging(test_data, 0, test_data.Length);
+                    byte[] mode_cmd = cmd_gen.gen_cmd_set_VID_IO(mode_data);
+                    Serial_send_and_logging(mode_cmd, 0, mode_cmd.Length);
                     cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 
@@ -707,8 +704,8 @@ namespace DalriVel
                 {
 
                     byte mode_data = Convert.ToByte(cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode | 0x40);
-                    byte[] test_data = cmd_gen.gen_cmd_set_VID_IO(mode_data);
-                    Serial_send_and_logging(test_data, 0, test_data.Length);
+                    byte[] mode_cmd = cmd_gen.gen_cmd_set_VID_IO(mode_data);
+                    Serial_send_and_logging(mode_cmd, 0, mode_cmd.Length);
                     cmd_gen.now_setting_data_list.data.IO_PA_IO_Mode = mode_data;
                 }
 

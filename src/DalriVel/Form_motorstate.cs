@@ -74,12 +74,12 @@ namespace DalriVel
 		/*========================================================================================*/
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			byte[] temp_byte;
+			byte[] cmd;
 
 			// This only sends the request; the text box changes only when a reply is passed into
 			// setServoProp or updateServoProp.
-			temp_byte = cmd_gen.gen_cmd_get_servo_Data_all((int)this.numericUpDown_servoID.Value);
-			this.Serial_Send_and_logging(temp_byte, 0, temp_byte.Length);
+			cmd = cmd_gen.gen_cmd_get_servo_Data_all((int)this.numericUpDown_servoID.Value);
+			this.Serial_Send_and_logging(cmd, 0, cmd.Length);
 
 		}
 
@@ -262,12 +262,12 @@ namespace DalriVel
 		/*****************************************************************************************/
 		private void numericUpDown_servoID_ValueChanged(object sender, EventArgs e)
 		{
-			byte[] temp_byte;
+			byte[] cmd;
 
 			// The request is sent before the view is cleared, so the dashes show at once and stay
 			// until a matching reply redraws them.
-			temp_byte = cmd_gen.gen_cmd_get_servo_Data_all((int)numericUpDown_servoID.Value);
-			this.Serial_Send_and_logging(temp_byte, 0, temp_byte.Length);
+			cmd = cmd_gen.gen_cmd_get_servo_Data_all((int)numericUpDown_servoID.Value);
+			this.Serial_Send_and_logging(cmd, 0, cmd.Length);
 
 
 			textBox_servo_data.Text = "";
