@@ -117,22 +117,22 @@ namespace TordaDor
 
         public byte[] get_byte_last_r_data()
         {
-            int r_buf_len = 0;
+            int data_len = 0;
             int start_num = 0;
 
             if (uid_flag)
             {
-                r_buf_len = r_buf[4] - 5;
+                data_len = r_buf[4] - 5;
                 start_num = 5;
             }
             else
             {
-                r_buf_len = r_buf[2] - 3;
+                data_len = r_buf[2] - 3;
                 start_num = 3;
             }
 
-            byte[] return_data = new byte[r_buf_len];
-            Array.Copy(r_buf, start_num, return_data, 0, r_buf_len);
+            byte[] return_data = new byte[data_len];
+            Array.Copy(r_buf, start_num, return_data, 0, data_len);
             return return_data;
         }
 
@@ -380,25 +380,25 @@ namespace TordaDor
         {
             Int16 shifted_angle = (Int16)(angle << 1);
             byte[] data = BitConverter.GetBytes(shifted_angle);
-            byte low_bit = data[0];
-            byte high_bit = data[1];
-            byte[] rweturn_data = { low_bit, (byte)(high_bit << 1) };
-            return rweturn_data;
+            byte low_byte = data[0];
+            byte high_byte = data[1];
+            byte[] return_data = { low_byte, (byte)(high_byte << 1) };
+            return return_data;
         }
 
         public static Int16 bit_shift_from_protocol(Int16 raw_data)
         {
             byte[] data = BitConverter.GetBytes(raw_data);
-            byte low_bit = data[0];
-            byte high_bit = data[1];
+            byte low_byte = data[0];
+            byte high_byte = data[1];
             // 下位8bit
-            Int16 tmp_low_bit = (Int16)low_bit;
+            Int16 tmp_low_byte = low_byte;
             // 上位8bit
-            Int16 tmp_high_bit = (Int16)((Int16)(high_bit & 0x80) | ((Int16)high_bit >> 1));
-            // tmp_low_bit + tmp_high_bit を入れ替えて1つの変数に代入
-            Int16 tmp03 = (Int16)((tmp_high_bit << 8) & 0xff00 | tmp_low_bit & 0x00ff);
+            Int16 tmp_high_byte = (Int16)((high_byte & 0x80) | (high_byte >> 1));
+            // tmp_low_byte + tmp_high_byte を入れ替えて1つの変数に代入
+            Int16 shifted_data = (Int16)((tmp_high_byte << 8) & 0xff00 | tmp_low_byte & 0x00ff);
             // 符号付bitを上位7bitに移動
-            Int16 return_data = (Int16)(tmp03 & 0x8000 | (tmp03 >> 1));
+            Int16 return_data = (Int16)(shifted_data & 0x8000 | (shifted_data >> 1));
             return return_data;
         }
 
@@ -409,15 +409,15 @@ namespace TordaDor
         public Int16 bit_shift_to_protocol(Int16 raw_data)
         {
             raw_data <<= 1;
-            byte[] return_raw_data = (BitConverter.GetBytes(raw_data));
-            byte low_bit = return_raw_data[0];
-            byte high_bit = return_raw_data[1];
+            byte[] return_raw_data = BitConverter.GetBytes(raw_data);
+            byte low_byte = return_raw_data[0];
+            byte high_byte = return_raw_data[1];
             // 下位8bit
-            Int16 tmp_low_bit = (Int16)low_bit;
+            Int16 tmp_low_byte = low_byte;
             // 上位8bit
-            Int16 tmp_high_bit = (Int16)(high_bit << 1);
-            // tmp_low_bit + tmp_high_bit を1つの変数に代入
-            Int16 return_data = (Int16)((tmp_high_bit << 8) & 0xff00 | tmp_low_bit & 0x00ff);
+            Int16 tmp_high_byte = (Int16)(high_byte << 1);
+            // tmp_low_byte + tmp_high_byte を1つの変数に代入
+            Int16 return_data = (Int16)((tmp_high_byte << 8) & 0xff00 | tmp_low_byte & 0x00ff);
             return return_data;
         }
 
@@ -427,8 +427,6 @@ namespace TordaDor
         /// </summary>
         public byte[] svm_to_protocol_bytes(SERVO_PROP svm_data)
         {
-            int rawsize = Marshal.SizeOf(svm_data);
-            byte[] back_svm_data = new byte[rawsize];
             SERVO_PROP conv_svm_data = svm_data;
             conv_svm_data.rom_model_num = bit_shift_to_protocol(svm_data.rom_model_num);
             conv_svm_data.rom_cw_agl_lmt = bit_shift_to_protocol(svm_data.rom_cw_agl_lmt);
@@ -440,8 +438,7 @@ namespace TordaDor
             conv_svm_data.ram_pres_spd = bit_shift_to_protocol(svm_data.ram_pres_spd);
             conv_svm_data.ram_pres_curr = bit_shift_to_protocol(svm_data.ram_pres_curr);
             conv_svm_data.ram_pres_temp = bit_shift_to_protocol(svm_data.ram_pres_temp);
-            back_svm_data = (byte[])conv_svm_data;
-            return back_svm_data;
+            return conv_svm_data;
         }
 
         /// <summary>
@@ -710,7 +707,7 @@ namespace TordaDor
         {
             // Writes every byte of the settings struct, using each byte's offset as its address.
             int rawsize = Marshal.SizeOf(setting_data);
-            byte[] setting_data_byte = (byte[])setting_data;
+            byte[] setting_data_byte = setting_data;
 
             byte[] op_data = new byte[rawsize * 2];
             int count = 0;
@@ -763,8 +760,8 @@ namespace TordaDor
         {
             byte[] data_arr = { data };
             // Writes the given byte unchanged to settings address 0x03.
-            byte[] retrun_data = gen_cmd_set_setting(0x03, 1, data_arr);
-            return retrun_data;
+            byte[] return_data = gen_cmd_set_setting(0x03, 1, data_arr);
+            return return_data;
 
         }
 
@@ -802,7 +799,6 @@ namespace TordaDor
         //サーボの情報を取得(address指定)
         public byte[] gen_cmd_get_servo_Data(int id, int address, int data_len)
         {
-            int rawsize = Marshal.SizeOf(typeof(SERVO_PROP));
             byte[] op_data = new byte[3];
             int count = 0;
             op_data[count++] = (byte)id;
@@ -821,7 +817,7 @@ namespace TordaDor
             op_data[count++] = (byte)id;
             // Asks for the servo's full property block, from address 0 with a length equal to the
             // SERVO_PROP size.
-            op_data[count++] = (byte)0;
+            op_data[count++] = 0;
             op_data[count++] = (byte)rawsize;
             byte[] ans_data = gen_cmd((byte)'d', op_data);
             return ans_data;
