@@ -225,7 +225,7 @@ namespace TordaDor
         /// </summary>
         public void csv_writer(string filePath)
         {
-            System.IO.StreamWriter hogeWriter; // csvファイル
+            System.IO.StreamWriter sw; // csvファイル
             string line; // csvで1行書くテキスト
             // This is the running entry number. It is printed as two lowercase hex digits, so
             // entry 10 becomes "0a" and entry 16 becomes "10". Every block must add 1 to it after
@@ -233,7 +233,7 @@ namespace TordaDor
             int cnt = 0;
             // Passing false overwrites any existing file. Shift_JIS is used so that the Japanese
             // labels and choice texts can be written.
-            hogeWriter = new System.IO.StreamWriter(filePath, false, System.Text.Encoding.GetEncoding("Shift_JIS"));
+            sw = new System.IO.StreamWriter(filePath, false, System.Text.Encoding.GetEncoding("Shift_JIS"));
             line = cnt.ToString("x2") + "," + data.RS485_Baudrate + "," + "rs485ポートのbaudrate" + ",-";
             // This comma opens the fifth field. The choices that follow are joined with spaces and
             // end with a trailing space, so none of the DISPLAY texts may contain a comma without
@@ -243,7 +243,7 @@ namespace TordaDor
             {
                 line = line + BaudrateTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.TTL_Baudrate + "," + " ttlポートのbaudrate" + ",-";
@@ -252,7 +252,7 @@ namespace TordaDor
             {
                 line = line + BaudrateTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.RS232_Baudrate + "," + " rs232ポートのbaudrate" + ",-";
@@ -261,7 +261,7 @@ namespace TordaDor
             {
                 line = line + BaudrateTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             // The I/O mode is written as a number whose bits map to the pins, so its fifth field
@@ -269,13 +269,13 @@ namespace TordaDor
             line = cnt.ToString("x2") + "," + data.IO_PA_IO_Mode + "," + " 汎用端子のIOモード" + ",-";
             line += ",";
             line += "bit番号が出力ポートの番号(GPIO PA4~7)に対応 1のとき出力";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.IO_PA_Analog_Mode + "," + " 汎用端子のアナログモード" + ",-";
             line += ",";
             line += "bit番号が出力ポートの番号(GPIO PA4~7)に対応 1のときアナログ入力に";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.IO_PA_PWM + "," + " 汎用端子のPWMモード" + ",-";
@@ -286,7 +286,7 @@ namespace TordaDor
             }
             // The explanation is appended straight after the flag choices, inside the same field.
             line += "Trueの際、port6,7がPWM出力ポートに";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             // The PWM period is split into a high part and a low part, written as two separate
@@ -294,13 +294,13 @@ namespace TordaDor
             line = cnt.ToString("x2") + "," + data.IO_PA_PWM_CYCLE_H + "," + "GPIOA_PWM周期(H)" + ",-";
             line += ",";
             line += "PWMの周期(H)";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.IO_PA_PWM_CYCLE_L + "," + "GPIOA_PWM周期(L)" + ",-";
             line += ",";
             line += "PWMの周期(L)";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Through_Port + "," + "パススルーポート" + ",-";
@@ -308,7 +308,7 @@ namespace TordaDor
             // This line writes the VALUE column rather than DISPLAY, so the choices field reads "0
             // 1" without the port names.
             line += PassTable.Rows[0]["VALUE"].ToString() + " " + PassTable.Rows[1]["VALUE"].ToString();
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Servo_Type_RS485 + "," + "rs485接続のサーボの種類" + ",-";
@@ -317,7 +317,7 @@ namespace TordaDor
             {
                 line = line + ServoTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Servo_Type_TTL + "," + "ttl接続のサーボの種類" + ",-";
@@ -326,7 +326,7 @@ namespace TordaDor
             {
                 line = line + ServoTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.IMU_Type + "," + "i2c接続のIMUの種類" + ",-";
@@ -335,27 +335,27 @@ namespace TordaDor
             {
                 line = line + IMUTypeTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             // Entries with no list of choices end after the unit, so these lines have four fields
             // instead of five.
             line = cnt.ToString("x2") + "," + data.Barancer_Flag + "," + "Reserved" + ",-";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             // The unit is 0.1 degree, so a stored value of 15 means 1.5 degrees.
             line = cnt.ToString("x2") + "," + data.Theta_Th + "," + "角度の閾値" + ",0.1[deg]";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             // The unit is 10 ms, so a stored value of 5 means 50 ms.
             line = cnt.ToString("x2") + "," + data.Cycletime + "," + "実行時間" + ",10ms";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Min_Cmp + "," + "最少コンプライアンス" + ",-";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Flag_Ack + "," + "ackの有無" + ",-";
@@ -364,11 +364,11 @@ namespace TordaDor
             {
                 line = line + FlagTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Volt_Th + "," + "バランス制御の有無" + ",-";
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Initialize_Torque + "," + "初期化時のトルクON/OFF" + ",-";
@@ -377,7 +377,7 @@ namespace TordaDor
             {
                 line = line + FlagTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Initialize_Angle + "," + "初期化時の目標角度設定" + ",-";
@@ -386,7 +386,7 @@ namespace TordaDor
             {
                 line = line + InitializeAngleTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Inspection_flag + "," + "定期診断の有無" + ",-";
@@ -395,7 +395,7 @@ namespace TordaDor
             {
                 line = line + FlagTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Inspection_type + "," + "定期診断の挙動" + ",-";
@@ -404,7 +404,7 @@ namespace TordaDor
             {
                 line = line + InspectionTypeTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.Robot_Model + "," + "ロボットモデル種類" + ",-";
@@ -413,7 +413,7 @@ namespace TordaDor
             {
                 line = line + RobotModelTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
 
             line = cnt.ToString("x2") + "," + data.PROTOCOL_UID_Flag + "," + "UID利用の有無" + ",-";
@@ -422,11 +422,11 @@ namespace TordaDor
             {
                 line = line + FlagTable.Rows[i]["DISPLAY"].ToString() + " ";
             }
-            hogeWriter.WriteLine(line);
+            sw.WriteLine(line);
             cnt += 1;
             // Closing flushes the buffered text to the file. If any earlier write throws, this
             // line is never reached.
-            hogeWriter.Close();
+            sw.Close();
 
             
 
